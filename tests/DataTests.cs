@@ -31,6 +31,7 @@ namespace StaticData.Tests
 			Xunit.Assert.Equal ("Login with password", data.text[1].en.Value);
 			Xunit.Assert.Null (data.bullet[5].interactor2_id);
 			Xunit.Assert.Equal (8, data.bullet[20].interactor2_id.Value);
+			Xunit.Assert.Equal (2f, data.bullet[data.weapon[26].bullet_id.Value].interactor2_time.Value);
 			Xunit.Assert.Empty (data.account);
 			Xunit.Assert.Empty (data.bans);
 			Xunit.Assert.Empty (data.clan);
